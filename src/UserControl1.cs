@@ -150,6 +150,7 @@ namespace ArtWorkJobClassification
                         // Value is the running count of sent jobs, so it ends equal to Maximum.
                         ProgressBar1.Value = Cpt2;
                         ProgressBar1.Refresh();
+                        UpdatePBar();
                     }
                 }
 
