@@ -137,8 +137,8 @@ namespace ArtWorkJobClassification
                         // The embedded resource named "ArtWorkJobClassification.PostJob" must
                         // exist in this assembly; a missing resource passes null to StreamReader,
                         // which throws.
-                        var _textStreamReader = new StreamReader(_assembly.GetManifestResourceStream("ArtWorkJobClassification.PostJob"));
-                        Parametre2 = _textStreamReader.ReadToEnd();
+                        using (var _textStreamReader = new StreamReader(_assembly.GetManifestResourceStream("ArtWorkJobClassification.PostJob")))
+                            Parametre2 = _textStreamReader.ReadToEnd();
                         // Local copy so a handler removed between the null check and the call
                         // cannot cause a null invocation.
                         SYSPROGetSet MyGetSetSYSPROEventLocal = MyGetSetSYSPROEvent;
@@ -184,8 +184,8 @@ namespace ArtWorkJobClassification
             string Parametre2_Post;
             Parametre2_Post = "";
             var _assembly = Assembly.GetExecutingAssembly();
-            var _textStreamReader = new StreamReader(_assembly.GetManifestResourceStream("ArtWorkJobClassification.PostJob"));
-            Parametre2_Post = _textStreamReader.ReadToEnd();
+            using (var _textStreamReader = new StreamReader(_assembly.GetManifestResourceStream("ArtWorkJobClassification.PostJob")))
+                Parametre2_Post = _textStreamReader.ReadToEnd();
             SYSPROGetSet MyGetSetSYSPROEventLocal = MyGetSetSYSPROEvent;
             if (MyGetSetSYSPROEventLocal != null)
                 MyGetSetSYSPROEventLocal(ref Parametre1_Post, ref Parametre2_Post);
@@ -270,11 +270,13 @@ namespace ArtWorkJobClassification
             strPercent = checked((int)System.Math.Round((double)ProgressBar1.Value / ProgressBar1.Maximum * 100.0)).ToString() + "%";
             // Draws centred text directly on the bar; the drawing is lost on the next repaint of
             // the bar.
-            var g = ProgressBar1.CreateGraphics();
-            var strLen = g.MeasureString(strPercent, ProgressBar1.Font, ProgressBar1.Width);
-            x = (float)(ProgressBar1.Width / 2.0 - strLen.Width / 2f);
-            y = (float)(ProgressBar1.Height / 2.0 - strLen.Height / 2f);
-            g.DrawString(strPercent, ProgressBar1.Font, Brushes.Black, x, y);
+            using (var g = ProgressBar1.CreateGraphics())
+            {
+                var strLen = g.MeasureString(strPercent, ProgressBar1.Font, ProgressBar1.Width);
+                x = (float)(ProgressBar1.Width / 2.0 - strLen.Width / 2f);
+                y = (float)(ProgressBar1.Height / 2.0 - strLen.Height / 2f);
+                g.DrawString(strPercent, ProgressBar1.Font, Brushes.Black, x, y);
+            }
         }
     }
 }
