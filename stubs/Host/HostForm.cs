@@ -27,7 +27,8 @@ namespace Host
             UserControl1.MyGetSetSYSPRO += GetSetSYSPRO;
             Connection.Open();
             var SeedCommand = Connection.CreateCommand();
-            SeedCommand.CommandText = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("Host.Seed.sql")).ReadToEnd();
+            using (var SeedReader = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("Host.Seed.sql")))
+                SeedCommand.CommandText = SeedReader.ReadToEnd();
             SeedCommand.ExecuteNonQuery();
         }
 
