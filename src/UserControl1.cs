@@ -214,13 +214,13 @@ namespace ArtWorkJobClassification
 
                     // Widths assume the checkbox column plus at least six data columns from the
                     // host XML; fewer columns throw and land in the catch below.
-                    DataGridView1.Columns[0].Width = Conversions.ToInteger("50");
-                    DataGridView1.Columns[1].Width = Conversions.ToInteger("100");
-                    DataGridView1.Columns[2].Width = Conversions.ToInteger("100");
-                    DataGridView1.Columns[3].Width = Conversions.ToInteger("100");
-                    DataGridView1.Columns[4].Width = Conversions.ToInteger("50");
-                    DataGridView1.Columns[5].Width = Conversions.ToInteger("50");
-                    DataGridView1.Columns[6].Width = Conversions.ToInteger("100");
+                    DataGridView1.Columns[0].Width = 50;
+                    DataGridView1.Columns[1].Width = 100;
+                    DataGridView1.Columns[2].Width = 100;
+                    DataGridView1.Columns[3].Width = 100;
+                    DataGridView1.Columns[4].Width = 50;
+                    DataGridView1.Columns[5].Width = 50;
+                    DataGridView1.Columns[6].Width = 100;
                 }
                 catch (Exception ex)
                 {
