@@ -225,8 +225,7 @@ namespace ArtWorkJobClassification
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    System.Exception exp = ex;
-                    MessageBox.Show(exp.ToString());
+                    MessageBox.Show(ex.ToString());
                     ProjectData.ClearProjectError();
                 }
             }
