@@ -118,7 +118,7 @@ namespace ArtWorkJobClassification
                         {
                             // Cell 1 supplies the job value passed as the last script argument; a
                             // null cell throws here.
-                            Parametre1 = Conversions.ToString(RuntimeHelpers.GetObjectValue(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject("ExecuteScript:UpdateJob(" + ComboBox1.Text, ", "), NewDeliveryDate), ", "), DataGridView1.Rows[i].Cells[1].Value.ToString()), ")")));
+                            Parametre1 = "ExecuteScript:UpdateJob(" + ComboBox1.Text + ", " + NewDeliveryDate + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
                         }
 
                         if (CheckBox2.Checked == true & CheckBox3.Checked == false)
@@ -128,7 +128,7 @@ namespace ArtWorkJobClassification
 
                         if (CheckBox2.Checked == false & CheckBox3.Checked == true)
                         {
-                            Parametre1 = Conversions.ToString(RuntimeHelpers.GetObjectValue(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject("ExecuteScript:UpdateJobDeliveryDateOnly(", NewDeliveryDate), ", "), DataGridView1.Rows[i].Cells[1].Value.ToString()), ")")));
+                            Parametre1 = "ExecuteScript:UpdateJobDeliveryDateOnly(" + NewDeliveryDate + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
                         }
 
                         string Parametre2;
