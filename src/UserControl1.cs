@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.IO;
 
 namespace ArtWorkJobClassification
@@ -92,26 +91,26 @@ namespace ArtWorkJobClassification
                     if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[i].Cells[0].Value, true, false))
                     {
                         Cpt2 += 1;
-                        object Day;
+                        string Day;
                         // Builds yyyy-MM-dd by zero-padding day and month, e.g. 5 March 2024 gives
                         // "2024-03-05". The picker's display format does not affect this.
                         Day = DateTimePicker1.Value.Day.ToString();
-                        if (Strings.Len(RuntimeHelpers.GetObjectValue(Day)) == 1)
+                        if (Strings.Len(Day) == 1)
                         {
-                            Day = "0" + Strings.LTrim(Strings.RTrim(Conversions.ToString(Day)));
+                            Day = "0" + Strings.LTrim(Strings.RTrim(Day));
                         }
 
-                        object Month;
+                        string Month;
                         Month = DateTimePicker1.Value.Month.ToString();
-                        if (Strings.Len(RuntimeHelpers.GetObjectValue(Month)) == 1)
+                        if (Strings.Len(Month) == 1)
                         {
-                            Month = "0" + Strings.LTrim(Strings.RTrim(Conversions.ToString(Month)));
+                            Month = "0" + Strings.LTrim(Strings.RTrim(Month));
                         }
 
-                        object Year;
+                        string Year;
                         Year = DateTimePicker1.Value.Year.ToString();
                         string NewDeliveryDate;
-                        NewDeliveryDate = Strings.LTrim(Strings.RTrim(Conversions.ToString(Year))) + "-" + Strings.LTrim(Strings.RTrim(Conversions.ToString(Month))) + "-" + Strings.LTrim(Strings.RTrim(Conversions.ToString(Day)));
+                        NewDeliveryDate = Strings.LTrim(Strings.RTrim(Year)) + "-" + Strings.LTrim(Strings.RTrim(Month)) + "-" + Strings.LTrim(Strings.RTrim(Day));
                         string Parametre1;
                         Parametre1 = "";
                         if (CheckBox2.Checked == true & CheckBox3.Checked == true)
