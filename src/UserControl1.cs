@@ -71,7 +71,7 @@ namespace ArtWorkJobClassification
                 // First pass only counts ticked rows so the progress bar maximum matches the
                 // number of host calls.
                 int loopTo = DataGridView1.RowCount - 1;
-                for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+                for (int i = 0; i <= loopTo; i++)
                 {
                     // Cell 0 is the "To Process" checkbox column; an unticked or never-touched
                     // cell holds null or false and is skipped.
@@ -86,7 +86,7 @@ namespace ArtWorkJobClassification
                 ProgressBar1.Visible = true;
                 Cpt2 = 0;
                 int loopTo2 = DataGridView1.RowCount - 1;
-                for (int i = 0, loopTo3 = loopTo2; i <= loopTo3; i++)
+                for (int i = 0; i <= loopTo2; i++)
                 {
                     if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[i].Cells[0].Value, true, false))
                     {
