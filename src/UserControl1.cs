@@ -42,131 +42,129 @@ namespace ArtWorkJobClassification
 
         private void Button1_Click(object sender, System.EventArgs e)
         {
+            int Cpt2 = 0;
+            string TypeOfProcess;
+            TypeOfProcess = "";
+            // CheckBox2 enables the classification, CheckBox3 the delivery date; with neither
+            // ticked the method returns without touching the grid.
+            if (CheckBox2.Checked == true & CheckBox3.Checked == true)
             {
-                int Cpt2 = 0;
-                string TypeOfProcess;
-                TypeOfProcess = "";
-                // CheckBox2 enables the classification, CheckBox3 the delivery date; with neither
-                // ticked the method returns without touching the grid.
-                if (CheckBox2.Checked == true & CheckBox3.Checked == true)
-                {
-                    TypeOfProcess = "ALL";
-                }
+                TypeOfProcess = "ALL";
+            }
 
-                if (CheckBox2.Checked == true & CheckBox3.Checked == false)
-                {
-                    TypeOfProcess = "JOBONLY";
-                }
+            if (CheckBox2.Checked == true & CheckBox3.Checked == false)
+            {
+                TypeOfProcess = "JOBONLY";
+            }
 
-                if (CheckBox2.Checked == false & CheckBox3.Checked == true)
-                {
-                    TypeOfProcess = "DELIVERYDATEONLY";
-                }
+            if (CheckBox2.Checked == false & CheckBox3.Checked == true)
+            {
+                TypeOfProcess = "DELIVERYDATEONLY";
+            }
 
-                if (Operators.CompareString(TypeOfProcess, "", false) == 0)
-                {
-                    return;
-                }
+            if (Operators.CompareString(TypeOfProcess, "", false) == 0)
+            {
+                return;
+            }
 
-                // First pass only counts ticked rows so the progress bar maximum matches the
-                // number of host calls.
-                int loopTo = DataGridView1.RowCount - 1;
-                for (int i = 0; i <= loopTo; i++)
+            // First pass only counts ticked rows so the progress bar maximum matches the
+            // number of host calls.
+            int loopTo = DataGridView1.RowCount - 1;
+            for (int i = 0; i <= loopTo; i++)
+            {
+                // Cell 0 is the "To Process" checkbox column; an unticked or never-touched
+                // cell holds null or false and is skipped.
+                if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[i].Cells[0].Value, true, false))
                 {
-                    // Cell 0 is the "To Process" checkbox column; an unticked or never-touched
-                    // cell holds null or false and is skipped.
-                    if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[i].Cells[0].Value, true, false))
+                    Cpt2 += 1;
+                }
+            }
+
+            ProgressBar1.Minimum = 0;
+            ProgressBar1.Maximum = Cpt2;
+            ProgressBar1.Visible = true;
+            Cpt2 = 0;
+            int loopTo2 = DataGridView1.RowCount - 1;
+            for (int i = 0; i <= loopTo2; i++)
+            {
+                if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[i].Cells[0].Value, true, false))
+                {
+                    Cpt2 += 1;
+                    string Day;
+                    // Builds yyyy-MM-dd by zero-padding day and month, e.g. 5 March 2024 gives
+                    // "2024-03-05". The picker's display format does not affect this.
+                    Day = DateTimePicker1.Value.Day.ToString();
+                    if (Strings.Len(Day) == 1)
                     {
-                        Cpt2 += 1;
+                        Day = "0" + Strings.LTrim(Strings.RTrim(Day));
                     }
-                }
 
-                ProgressBar1.Minimum = 0;
-                ProgressBar1.Maximum = Cpt2;
-                ProgressBar1.Visible = true;
-                Cpt2 = 0;
-                int loopTo2 = DataGridView1.RowCount - 1;
-                for (int i = 0; i <= loopTo2; i++)
-                {
-                    if (Operators.ConditionalCompareObjectEqual(DataGridView1.Rows[i].Cells[0].Value, true, false))
+                    string Month;
+                    Month = DateTimePicker1.Value.Month.ToString();
+                    if (Strings.Len(Month) == 1)
                     {
-                        Cpt2 += 1;
-                        string Day;
-                        // Builds yyyy-MM-dd by zero-padding day and month, e.g. 5 March 2024 gives
-                        // "2024-03-05". The picker's display format does not affect this.
-                        Day = DateTimePicker1.Value.Day.ToString();
-                        if (Strings.Len(Day) == 1)
-                        {
-                            Day = "0" + Strings.LTrim(Strings.RTrim(Day));
-                        }
-
-                        string Month;
-                        Month = DateTimePicker1.Value.Month.ToString();
-                        if (Strings.Len(Month) == 1)
-                        {
-                            Month = "0" + Strings.LTrim(Strings.RTrim(Month));
-                        }
-
-                        string Year;
-                        Year = DateTimePicker1.Value.Year.ToString();
-                        string NewDeliveryDate;
-                        NewDeliveryDate = Strings.LTrim(Strings.RTrim(Year)) + "-" + Strings.LTrim(Strings.RTrim(Month)) + "-" + Strings.LTrim(Strings.RTrim(Day));
-                        string Parametre1;
-                        Parametre1 = "";
-                        if (CheckBox2.Checked == true & CheckBox3.Checked == true)
-                        {
-                            // Cell 1 supplies the job value passed as the last script argument; a
-                            // null cell throws here.
-                            Parametre1 = "ExecuteScript:UpdateJob(" + ComboBox1.Text + ", " + NewDeliveryDate + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
-                        }
-
-                        if (CheckBox2.Checked == true & CheckBox3.Checked == false)
-                        {
-                            Parametre1 = "ExecuteScript:UpdateJobClassificationOnly(" + ComboBox1.Text + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
-                        }
-
-                        if (CheckBox2.Checked == false & CheckBox3.Checked == true)
-                        {
-                            Parametre1 = "ExecuteScript:UpdateJobDeliveryDateOnly(" + NewDeliveryDate + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
-                        }
-
-                        string Parametre2;
-                        Parametre2 = "";
-                        var _assembly = Assembly.GetExecutingAssembly();
-                        // The embedded resource named "ArtWorkJobClassification.PostJob" must
-                        // exist in this assembly; a missing resource passes null to StreamReader,
-                        // which throws.
-                        using (var _textStreamReader = new StreamReader(_assembly.GetManifestResourceStream("ArtWorkJobClassification.PostJob")))
-                            Parametre2 = _textStreamReader.ReadToEnd();
-                        // Local copy so a handler removed between the null check and the call
-                        // cannot cause a null invocation.
-                        SYSPROGetSet MyGetSetSYSPROEventLocal = MyGetSetSYSPROEvent;
-                        if (MyGetSetSYSPROEventLocal != null)
-                        {
-                            MyGetSetSYSPROEventLocal(ref Parametre1, ref Parametre2);
-                        }
-
-                        // Value is the running count of sent jobs, so it ends equal to Maximum.
-                        ProgressBar1.Value = Cpt2;
-                        ProgressBar1.Refresh();
-                        UpdatePBar();
+                        Month = "0" + Strings.LTrim(Strings.RTrim(Month));
                     }
-                }
 
-                ProgressBar1.Visible = false;
-                // Reload and report only when at least one job was sent; with no ticked rows
-                // nothing happens.
-                if (Cpt2 > 0)
-                {
-                    // Copied into locals because LinkedFromForm takes ref object and cannot bind
-                    // to string fields directly; results are copied back afterwards.
-                    object BackupObject1 = BackupParametre1;
-                    object BackupObject2 = BackupParametre2;
-                    LinkedFromForm(ref BackupObject1, ref BackupObject2);
-                    BackupParametre2 = Conversions.ToString(BackupObject2);
-                    BackupParametre1 = Conversions.ToString(BackupObject1);
-                    Interaction.MsgBox("Job updated successfully");
+                    string Year;
+                    Year = DateTimePicker1.Value.Year.ToString();
+                    string NewDeliveryDate;
+                    NewDeliveryDate = Strings.LTrim(Strings.RTrim(Year)) + "-" + Strings.LTrim(Strings.RTrim(Month)) + "-" + Strings.LTrim(Strings.RTrim(Day));
+                    string Parametre1;
+                    Parametre1 = "";
+                    if (CheckBox2.Checked == true & CheckBox3.Checked == true)
+                    {
+                        // Cell 1 supplies the job value passed as the last script argument; a
+                        // null cell throws here.
+                        Parametre1 = "ExecuteScript:UpdateJob(" + ComboBox1.Text + ", " + NewDeliveryDate + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
+                    }
+
+                    if (CheckBox2.Checked == true & CheckBox3.Checked == false)
+                    {
+                        Parametre1 = "ExecuteScript:UpdateJobClassificationOnly(" + ComboBox1.Text + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
+                    }
+
+                    if (CheckBox2.Checked == false & CheckBox3.Checked == true)
+                    {
+                        Parametre1 = "ExecuteScript:UpdateJobDeliveryDateOnly(" + NewDeliveryDate + ", " + DataGridView1.Rows[i].Cells[1].Value.ToString() + ")";
+                    }
+
+                    string Parametre2;
+                    Parametre2 = "";
+                    var _assembly = Assembly.GetExecutingAssembly();
+                    // The embedded resource named "ArtWorkJobClassification.PostJob" must
+                    // exist in this assembly; a missing resource passes null to StreamReader,
+                    // which throws.
+                    using (var _textStreamReader = new StreamReader(_assembly.GetManifestResourceStream("ArtWorkJobClassification.PostJob")))
+                        Parametre2 = _textStreamReader.ReadToEnd();
+                    // Local copy so a handler removed between the null check and the call
+                    // cannot cause a null invocation.
+                    SYSPROGetSet MyGetSetSYSPROEventLocal = MyGetSetSYSPROEvent;
+                    if (MyGetSetSYSPROEventLocal != null)
+                    {
+                        MyGetSetSYSPROEventLocal(ref Parametre1, ref Parametre2);
+                    }
+
+                    // Value is the running count of sent jobs, so it ends equal to Maximum.
+                    ProgressBar1.Value = Cpt2;
+                    ProgressBar1.Refresh();
+                    UpdatePBar();
                 }
+            }
+
+            ProgressBar1.Visible = false;
+            // Reload and report only when at least one job was sent; with no ticked rows
+            // nothing happens.
+            if (Cpt2 > 0)
+            {
+                // Copied into locals because LinkedFromForm takes ref object and cannot bind
+                // to string fields directly; results are copied back afterwards.
+                object BackupObject1 = BackupParametre1;
+                object BackupObject2 = BackupParametre2;
+                LinkedFromForm(ref BackupObject1, ref BackupObject2);
+                BackupParametre2 = Conversions.ToString(BackupObject2);
+                BackupParametre1 = Conversions.ToString(BackupObject1);
+                Interaction.MsgBox("Job updated successfully");
             }
         }
 
