@@ -268,9 +268,9 @@ namespace ArtWorkJobClassification
             // the bar.
             using (var g = ProgressBar1.CreateGraphics())
             {
-                var strLen = g.MeasureString(strPercent, ProgressBar1.Font, ProgressBar1.Width);
-                x = (float)(ProgressBar1.Width / 2.0 - strLen.Width / 2f);
-                y = (float)(ProgressBar1.Height / 2.0 - strLen.Height / 2f);
+                var strSize = g.MeasureString(strPercent, ProgressBar1.Font, ProgressBar1.Width);
+                x = (float)(ProgressBar1.Width / 2.0 - strSize.Width / 2f);
+                y = (float)(ProgressBar1.Height / 2.0 - strSize.Height / 2f);
                 g.DrawString(strPercent, ProgressBar1.Font, Brushes.Black, x, y);
             }
         }
